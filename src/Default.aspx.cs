@@ -12,10 +12,10 @@ public partial class Default : System.Web.UI.Page
 		string orderIDValue = orderID.Text;
 		TextBox orderDate = filterItem["OrderDate"].Controls[0] as TextBox;
 		string orderDateValue = orderDate.Text;
-		DateTime orderDateTime = DateTime.Parse(orderDateValue);
+		DateTime orderDateTime;
 		int orderIDNumber;
-		// A non-numeric order number leaves the current filter and grid unchanged.
-		if (!int.TryParse(orderIDValue, out orderIDNumber))
+		// A bad date or non-numeric order number leaves the filter and grid unchanged.
+		if (!DateTime.TryParse(orderDateValue, out orderDateTime) || !int.TryParse(orderIDValue, out orderIDNumber))
 		{
 			return;
 		}
